@@ -15,8 +15,6 @@ namespace WebPageCommon
             // Links is never null after construction, though the public setter can still assign
             // null.
             Links = new List<Link>();
-            // A new bar always starts with one link named "TestLink", never empty.
-            Links.Add(new Link() { Name = "TestLink" });
         }
 
         /// <summary>

@@ -8,17 +8,17 @@ namespace WebPageCommon.Tests
     public class NavigationBarTests
     {
         /// <summary>
-        /// A new bar holds one link, "TestLink", in a list of its own.
+        /// A new bar holds no link, in a list of its own.
         /// </summary>
         [Fact]
-        public void NewBarHoldsOnlyTestLinkInItsOwnList()
+        public void NewBarHoldsNoLinkInItsOwnList()
         {
             var navigationBar = new NavigationBar();
             var other = new NavigationBar();
             navigationBar.Links.Add(new Link() { Name = "Home" });
 
-            Assert.Equal(new[] { "TestLink", "Home" }, navigationBar.Links.ConvertAll(link => link.Name));
-            Assert.Equal("TestLink", Assert.Single(other.Links).Name);
+            Assert.Equal(new[] { "Home" }, navigationBar.Links.ConvertAll(link => link.Name));
+            Assert.Empty(other.Links);
         }
     }
 }
